@@ -97,17 +97,17 @@ namespace com.think.manager.dialog
     /// </summary>
     public enum DialogType : byte
     {
-        NULL = (byte)255,
+        NULL = 255,
 
-        Dialog = (byte)3,
+        Dialog = 3,
 
-        Message = (byte)2,
+        Message = 2,
 
-        Tip = (byte)4,
+        Tip = 4,
 
-        Notice = (byte)1,
+        Notice = 1,
 
-        Trumpet = (byte)0,
+        Trumpet = 0,
 
         PlayerLevelUp = 5,
 
